@@ -7,7 +7,7 @@ public class MainMenuController : MonoBehaviour {
 	public GameObject RateBtn;
 
 	void Awake(){
-		
+		setDefaultData ();
 	}
 
 	void Update(){
