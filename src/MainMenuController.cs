@@ -13,7 +13,7 @@ public class MainMenuController : MonoBehaviour {
 	void Update(){
 		// Runs every frame, so a fresh 2-second punch starts each frame while the menu is active;
 		// RateBtn must be assigned or this throws every frame.
-		iTween.PunchScale(RateBtn.gameObject, new Vector3(0.3f,0.3f,0.3f), 2f);
+		iTween.PunchScale(RateBtn, new Vector3(0.3f,0.3f,0.3f), 2f);
 	}
 
 	/// <summary>

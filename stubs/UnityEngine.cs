@@ -26,7 +26,6 @@ namespace UnityEngine
         public GameObject(string name) => this.name = name;
 
         bool active = true;
-        public GameObject gameObject => this;
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
